@@ -4,7 +4,6 @@ public class InputButtons : MonoBehaviour {
     public MotorAnimation MA;
     public MotorControl MC;
     public MotorCamera MCam;
-    static System.Collections.Generic.Dictionary<string, int> cc;
 
     void Start () 
     {
