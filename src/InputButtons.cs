@@ -27,7 +27,7 @@ public class InputButtons : MonoBehaviour {
                 {
                     // Rider animation is only set on press; release resets input but not the
                     // animation.
-                    MA.paly(0);
+                    MA.Play(0);
                     MC.Accelarator(1);
                 }
                 else
@@ -51,7 +51,7 @@ public class InputButtons : MonoBehaviour {
             case "Left":
                 if (isDown)
                 {
-                    MA.paly(-1);
+                    MA.Play(-1);
                     MC.Direction(-1);
                 }
                 else
@@ -65,7 +65,7 @@ public class InputButtons : MonoBehaviour {
                 if (isDown)
                 {
                     Debug.Log("Press");
-                    MA.paly(1);
+                    MA.Play(1);
                     MC.Direction(1);
                 }
                 else
