@@ -28,11 +28,11 @@ public class InputButtons : MonoBehaviour {
                     // Rider animation is only set on press; release resets input but not the
                     // animation.
                     MA.Play(0);
-                    MC.Accelarator(1);
+                    MC.Accelerator(1);
                 }
                 else
                 {
-                    MC.Accelarator(0);
+                    MC.Accelerator(0);
                 }
                 break;
             case "Break":
@@ -41,11 +41,11 @@ public class InputButtons : MonoBehaviour {
                     Debug.Log("Press");
                     // Brake reuses the accelerator axis with -1, so releasing brake or throttle
                     // both write 0.
-                    MC.Accelarator(-1);
+                    MC.Accelerator(-1);
                 }
                 else
                 {
-                    MC.Accelarator(0);
+                    MC.Accelerator(0);
                 }
                 break;
             case "Left":

@@ -7,7 +7,7 @@ public class MotorControl : MonoBehaviour {
     public int direction;
     public bool nitro;
 
-    public void Accelarator (int value) 
+    public void Accelerator (int value) 
     {
         accelerator = value;
     }
